@@ -96,6 +96,12 @@ namespace GetADoc {
             // formatSetting is a saved index and must stay within 0 to 3, or indexing Items
             // throws.
             DocStileBox.SelectedItem = DocStileBox.Items[Settings.Default.formatSetting];
+            //前回の言語が英語なら、ラベルとボタンも LanguageChange で英語へ切り替える
+            if (ToggleButton.IsOn)
+            {
+                ToggleButton.IsOn = false;
+                LanguageChange(this, null);
+            }
 
             //Textbox1へ、ドラッグアンドドロップ(*D&D*)を許可
             allBox.AddHandler(UIElement.DragOverEvent, new DragEventHandler(textBox_PreviewDragOver), true);
