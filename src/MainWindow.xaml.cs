@@ -163,18 +163,20 @@ namespace GetADoc {
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             //フォルダ選択窓を表示
-            CommonOpenFileDialog commonOpenFileDialog = new CommonOpenFileDialog();
-            commonOpenFileDialog.IsFolderPicker = true;
-            commonOpenFileDialog.Title = "Please Select Folder";
-            commonOpenFileDialog.InitialDirectory = "C:";
+            using (CommonOpenFileDialog commonOpenFileDialog = new CommonOpenFileDialog())
+            {
+                commonOpenFileDialog.IsFolderPicker = true;
+                commonOpenFileDialog.Title = "Please Select Folder";
+                commonOpenFileDialog.InitialDirectory = "C:";
 
-            if (commonOpenFileDialog.ShowDialog() == CommonFileDialogResult.Ok)
-            {//[OK]をクリックしたときの処理
-                FolderPathBox.Text = commonOpenFileDialog.FileName;
-            }
-            else
-            {//[キャンセル]をクリックした時の処理
-               return;
+                if (commonOpenFileDialog.ShowDialog() == CommonFileDialogResult.Ok)
+                {//[OK]をクリックしたときの処理
+                    FolderPathBox.Text = commonOpenFileDialog.FileName;
+                }
+                else
+                {//[キャンセル]をクリックした時の処理
+                   return;
+                }
             }
 
         }
@@ -258,7 +260,7 @@ namespace GetADoc {
                 // and the user must press Create again.
                 boxDocName = RunBatch.NameCalibration(boxDocName);
 
-                string errMessage = "ファイル名に使用できない文字が存在したため\n一部ファイル名を修正しました。\"\\nもう一度作成ボタンをクリックしてください。";
+                string errMessage = "ファイル名に使用できない文字が存在したため\n一部ファイル名を修正しました。\nもう一度作成ボタンをクリックしてください。";
 
                 if (ToggleButton.IsOn)
                 {
@@ -512,9 +514,11 @@ namespace GetADoc {
                 // Before reverting a failed change, Ts_Process sets processError. This branch then
                 // clears the flag and starts no task, so the revert does not trigger another
                 // attempt and loop.
+                // Ts_Process starts on this (UI) thread, so its awaits resume here and a revert
+                // sets Ts_Status and processError on the UI thread too.
                 if (!processError)
                 {
-                    _ = Task.Run(() => Ts_Process(value));
+                    Ts_Process(value);
                 }
                 else
                 {

@@ -1,6 +1,7 @@
 // Stand-in for the Windows API Code Pack's folder dialog, which no NuGet package here serves.
 // Only what MainWindow.button1_Click calls; the folder is picked for real with
 // System.Windows.Forms.FolderBrowserDialog.
+using System;
 using System.Windows.Forms;
 
 namespace Microsoft.WindowsAPICodePack.Dialogs {
@@ -10,7 +11,7 @@ namespace Microsoft.WindowsAPICodePack.Dialogs {
         Cancel
     }
 
-    public class CommonOpenFileDialog
+    public class CommonOpenFileDialog : IDisposable
     {
         // FolderBrowserDialog picks folders only, so this is kept for the caller and not read.
         public bool IsFolderPicker { get; set; }
@@ -34,6 +35,12 @@ namespace Microsoft.WindowsAPICodePack.Dialogs {
                 FileName = dialog.SelectedPath;
                 return CommonFileDialogResult.Ok;
             }
+        }
+
+        // The caller disposes the dialog as it would the Code Pack's; ShowDialog already disposes
+        // its FolderBrowserDialog, so nothing is held here.
+        public void Dispose()
+        {
         }
     }
 }
