@@ -189,7 +189,7 @@ namespace GetADoc {
             bool sepaFlag = false;
             bool freeFlag = false;
             bool drawioFlag = false;
-            bool isJpFlag = false;
+            bool isEnFlag = false;
 
             if (IconCheckbox.IsChecked == true)
             {
@@ -217,11 +217,11 @@ namespace GetADoc {
 
             if(ToggleButton.IsOn)
             {
-                isJpFlag = true;
+                isEnFlag = true;
             }
             else
             {
-                isJpFlag = false;
+                isEnFlag = false;
             }
 
 
@@ -308,7 +308,7 @@ namespace GetADoc {
             // English lists except for "QnA".
             string method = DocStileBox.Text;
 
-            RunBatch.runBatch(iconMode, screenMode, sepaFlag, freeFlag, isJpFlag, drawioFlag, boxDocName, boxFolder, method);
+            RunBatch.runBatch(iconMode, screenMode, sepaFlag, freeFlag, isEnFlag, drawioFlag, boxDocName, boxFolder, method);
 
             if (SavePathLabel.Visibility == Visibility.Visible)
             {

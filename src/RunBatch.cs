@@ -9,16 +9,14 @@ namespace GetADoc {
     {
         /// <summary>
         /// boxFolder is the output folder with a trailing backslash, boxDocName the name without
-        /// extension and method the format as shown in DocStileBox. isJpFlag carries
+        /// extension and method the format as shown in DocStileBox. isEnFlag carries
         /// ToggleButton.IsOn, which is true while the window shows English, so the template is
         /// written in English when it is true.
         /// </summary>
-        public static void runBatch(bool iconMode, bool screenMode, bool sepaFlag, bool freeFlag, bool isJpFlag, bool drawioFlag, string boxDocName, string boxFolder, string method)
+        public static void runBatch(bool iconMode, bool screenMode, bool sepaFlag, bool freeFlag, bool isEnFlag, bool drawioFlag, string boxDocName, string boxFolder, string method)
         {
-            bool en = isJpFlag;
-
             //共通の属性
-            List<string> config = new List<string> { ":lang: " + (en ? "en" : "ja"), ":toc:", ":imagesdir: Images" };
+            List<string> config = new List<string> { ":lang: " + (isEnFlag ? "en" : "ja"), ":toc:", ":imagesdir: Images" };
             if (iconMode)
             {
                 config.Add(":icons: image");
@@ -41,35 +39,35 @@ namespace GetADoc {
             {
                 case "QnA":
                     doc.Add("[qanda]");
-                    doc.Add(en ? "Question?::" : "質問？::");
-                    doc.Add(en ? "  Answer." : "  回答。");
+                    doc.Add(isEnFlag ? "Question?::" : "質問？::");
+                    doc.Add(isEnFlag ? "  Answer." : "  回答。");
                     doc.Add("");
                     break;
                 case "基本設計資料":
                 case "Basic Design":
-                    AddChapters(doc, en ? new[] { "Purpose", "System Overview", "Functions", "Screens", "Data" } : new[] { "目的", "システム概要", "機能", "画面", "データ" });
+                    AddChapters(doc, isEnFlag ? new[] { "Purpose", "System Overview", "Functions", "Screens", "Data" } : new[] { "目的", "システム概要", "機能", "画面", "データ" });
                     break;
                 case "議事録":
                 case "Record of proceedings":
-                    AddChapters(doc, en ? new[] { "Date", "Place", "Attendees", "Agenda", "Decisions", "Action Items" } : new[] { "日時", "場所", "出席者", "議題", "決定事項", "宿題事項" });
+                    AddChapters(doc, isEnFlag ? new[] { "Date", "Place", "Attendees", "Agenda", "Decisions", "Action Items" } : new[] { "日時", "場所", "出席者", "議題", "決定事項", "宿題事項" });
                     break;
                 default:
-                    AddChapters(doc, en ? "Chapter 1" : "第1章");
+                    AddChapters(doc, isEnFlag ? "Chapter 1" : "第1章");
                     break;
             }
 
             //分割ドキュメント
             if (sepaFlag)
             {
-                AddSubDoc(doc, boxFolder, "Sub_First", en ? "Part 1" : "第1部");
-                AddSubDoc(doc, boxFolder, "Sub_Second", en ? "Part 2" : "第2部");
+                AddSubDoc(doc, boxFolder, "Sub_First", isEnFlag ? "Part 1" : "第1部");
+                AddSubDoc(doc, boxFolder, "Sub_Second", isEnFlag ? "Part 2" : "第2部");
             }
 
             //フリーページ
             if (freeFlag)
             {
                 doc.Add("<<<");
-                AddChapters(doc, en ? "Free Page" : "フリーページ");
+                AddChapters(doc, isEnFlag ? "Free Page" : "フリーページ");
             }
 
             File.WriteAllLines(boxFolder + boxDocName + ".adoc", doc);

@@ -74,9 +74,9 @@ namespace GetADoc.Tests {
         [InlineData("Basic Design", true, "== System Overview")]
         [InlineData("議事録", false, "== 決定事項")]
         [InlineData("Record of proceedings", true, "== Action Items")]
-        public void FormatShownInEitherLanguagePicksItsSkeleton(string method, bool isJpFlag, string expected)
+        public void FormatShownInEitherLanguagePicksItsSkeleton(string method, bool isEnFlag, string expected)
         {
-            RunBatch.runBatch(false, false, false, false, isJpFlag, false, "t", boxFolder, method);
+            RunBatch.runBatch(false, false, false, false, isEnFlag, false, "t", boxFolder, method);
 
             Assert.Contains(expected, Lines("t.adoc"));
         }
