@@ -334,14 +334,14 @@ namespace GetADoc {
             // /OpenAdocHelp and waits for it to exit, which blocks the UI thread meanwhile.
             ProcessStartInfo psi = new ProcessStartInfo();
 
-            string fileP = System.Reflection.Assembly.GetExecutingAssembly().Location;
+            string exePath = System.Reflection.Assembly.GetExecutingAssembly().Location;
 
             // Keeps the directory with its trailing backslash, e.g. "C:\tools\GetADoc.exe" gives
             // "C:\tools\".
-            string n = fileP.Substring(0, fileP.LastIndexOf("\\") + 1);
+            string exeFolder = exePath.Substring(0, exePath.LastIndexOf("\\") + 1);
 
             //BATファイルからhelpを開く
-            psi.FileName = Path.Combine(n, @"getADoc.Data\getADoc.bat");
+            psi.FileName = Path.Combine(exeFolder, @"getADoc.Data\getADoc.bat");
             // CreateNoWindow takes effect only when UseShellExecute is false.
             psi.CreateNoWindow = true;
             psi.UseShellExecute = false;
