@@ -20,7 +20,7 @@ namespace GetADoc {
     /// <summary>
     /// MainWindow.xaml の相互作用ロジック
     /// </summary>
-    public partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector
+    public partial class MainWindow : Window
     {
 
         private bool ts_Status = false;
